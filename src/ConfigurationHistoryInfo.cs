@@ -1,0 +1,10 @@
+namespace Entity
+{
+    public class ConfigurationHistoryInfo
+    {
+        /// <summary>
+        /// True when system restore is off.
+        /// </summary>
+        public bool SystemRestoreDisabled { get; set; }
+    }
+}
