@@ -10,7 +10,7 @@ namespace Entity
         /// for a location outside this list.
         /// </summary>
         unknown = -1, // unknown
-        AU = 14, // Australia
+        AU = 12, // Australia
         CA = 39,     // Canada
         IE = 68,     // IRELAND
         DE = 94,     // DE
