@@ -15,31 +15,31 @@ namespace Entity
             switch (type)
             {
                 case AlertCategoryType.BACKUP:
-                    return "backupScreen";
+                    return ModuleType.BACKUP;
                 case AlertCategoryType.BATTERY:
-                    return "batteryScreen";
+                    return ModuleType.BATTERY;
                 case AlertCategoryType.DEVICE_MANAGER:
-                    return "deviceManagerScreen";
+                    return ModuleType.DEVICE_MANAGER;
                 case AlertCategoryType.FIREWALL:
-                    return "firewallScreen";
+                    return ModuleType.FIREWALL;
                 case AlertCategoryType.HARD_DRIVE:
-                    return "hardDriveScreen";
+                    return ModuleType.HARD_DRIVE;
                 case AlertCategoryType.HARDWARE_SCAN:
-                    return "hardwareCheckScreen";
+                    return ModuleType.HARDWARE_SCAN;
                 case AlertCategoryType.MEMORY:
-                    return "memoryScreen";
+                    return ModuleType.MEMORY;
                 case AlertCategoryType.PRODUCT_REGISTRATION:
-                    return "productRegistrationScreen";
+                    return ModuleType.PRODUCT_REGISTRATION;
                 case AlertCategoryType.RECOVERY_MEDIA:
-                    return "recoveryMediaScreen";
+                    return ModuleType.RECOVERY_MEDIA;
                 case AlertCategoryType.SOFTWARE_UPDATE:
-                    return "latestUpdatesScreen";
+                    return ModuleType.SOFTWARE_UPDATE;
                 case AlertCategoryType.VIRUS_PROTECTION:
-                    return "virusScreen";
+                    return ModuleType.VIRUS_PROTECTION;
                 case AlertCategoryType.WARRANTY:
-                    return "warrantyScreen";
+                    return ModuleType.WARRANTY;
                 case AlertCategoryType.PREDICTIVE:
-                    return "predictiveScreen";
+                    return ModuleType.PREDICTIVE;
             }
 
             // Returns null for any unknown or null type, so callers must check for it before
