@@ -47,9 +47,7 @@ namespace Entity
                     // zones.
                     double totalDays = (this.wed.Value - DateTime.Now).TotalDays;
 
-                    int days = Convert.ToInt32(Math.Ceiling(totalDays));
-
-                    return days;
+                    return Convert.ToInt32(Math.Ceiling(totalDays));
                 }
 
                 return 0;
